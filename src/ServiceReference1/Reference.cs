@@ -93,6 +93,531 @@ namespace BrimeRo.CommonObjects.ServiceReference1 {
 }
 
 namespace BrimeRo.CommonObjects.ServiceReference1 {
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SignInAccountRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SignInAccount", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.SignInAccountRequestBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class SignInAccountRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string accountName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string password;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string lastError;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SignInAccountResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SignInAccountResponse", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.SignInAccountResponseBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class SignInAccountResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool SignInAccountResult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string lastError;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SignUpAccountRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SignUpAccount", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.SignUpAccountRequestBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class SignUpAccountRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string accountName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string lastError;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SignUpAccountResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SignUpAccountResponse", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.SignUpAccountResponseBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class SignUpAccountResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool SignUpAccountResult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string lastError;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetFileListRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFileList", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.GetFileListRequestBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class GetFileListRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string accountName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string password;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string fileList;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string lastError;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetFileListResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFileListResponse", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.GetFileListResponseBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class GetFileListResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool GetFileListResult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string fileList;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string lastError;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class AddNewFileRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddNewFile", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.AddNewFileRequestBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class AddNewFileRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string accountName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string password;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string policy;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public long creationTime;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string key;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
+        public string iv;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=6)]
+        public string lastError;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class AddNewFileResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="AddNewFileResponse", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.AddNewFileResponseBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class AddNewFileResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool AddNewFileResult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public long creationTime;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string key;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string iv;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string lastError;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class DeleteShareFileRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteShareFile", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.DeleteShareFileRequestBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class DeleteShareFileRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string accountName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string password;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string encryptedFileName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string lastError;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class DeleteShareFileResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="DeleteShareFileResponse", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.DeleteShareFileResponseBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class DeleteShareFileResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool DeleteShareFileResult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string lastError;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetFileDRInfoRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFileDRInfo", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.GetFileDRInfoRequestBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class GetFileDRInfoRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string accountName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string password;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string encryptedFileName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=3)]
+        public long creationTime;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=4)]
+        public string encryptedDRPolicy;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=5)]
+        public string lastError;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetFileDRInfoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFileDRInfoResponse", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.GetFileDRInfoResponseBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class GetFileDRInfoResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool GetFileDRInfoResult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string encryptedDRPolicy;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string lastError;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SetFileDRInfoRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetFileDRInfo", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.SetFileDRInfoRequestBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class SetFileDRInfoRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string accountName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string password;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string encryptedDRPolicy;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string lastError;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class SetFileDRInfoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="SetFileDRInfoResponse", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.SetFileDRInfoResponseBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class SetFileDRInfoResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool SetFileDRInfoResult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string lastError;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetAccessLogRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAccessLog", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.GetAccessLogRequestBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class GetAccessLogRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string accountName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string password;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string accessLog;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string lastError;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetAccessLogResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetAccessLogResponse", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.GetAccessLogResponseBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class GetAccessLogResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool GetAccessLogResult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string accessLog;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string lastError;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class ClearAccessLogRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ClearAccessLog", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.ClearAccessLogRequestBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class ClearAccessLogRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string accountName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string password;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string lastError;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class ClearAccessLogResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ClearAccessLogResponse", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.ClearAccessLogResponseBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class ClearAccessLogResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool ClearAccessLogResult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string lastError;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetFileKeyRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFileKey", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.GetFileKeyRequestBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class GetFileKeyRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string userInfoStr;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string key;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string iv;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string lastError;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetFileKeyResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetFileKeyResponse", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.GetFileKeyResponseBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class GetFileKeyResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool GetFileKeyResult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string key;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string iv;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=3)]
+        public string lastError;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class ActivateLicenseByComputerIdRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ActivateLicenseByComputerId", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.ActivateLicenseByComputerIdRequestBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class ActivateLicenseByComputerIdRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string computerId;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string licenseKey;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class ActivateLicenseByComputerIdResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ActivateLicenseByComputerIdResponse", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.ActivateLicenseByComputerIdResponseBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class ActivateLicenseByComputerIdResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string ActivateLicenseByComputerIdResult;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetUpdatedInfoRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetUpdatedInfo", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.GetUpdatedInfoRequestBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class GetUpdatedInfoRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string currentVersionInfo;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=1)]
+        public int actionLevel;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class GetUpdatedInfoResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="GetUpdatedInfoResponse", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.GetUpdatedInfoResponseBody Body;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class ActivateLicenseByComputerNameRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ActivateLicenseByComputerName", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.ActivateLicenseByComputerNameRequestBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class ActivateLicenseByComputerNameRequestBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=0)]
+        public string computerName;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string licenseKey;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string activatedLicense;
+    }
+    
+    [System.ServiceModel.MessageContractAttribute(IsWrapped=false)]
+    public class ActivateLicenseByComputerNameResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Name="ActivateLicenseByComputerNameResponse", Namespace="http://tempuri.org/", Order=0)]
+        public BrimeRo.CommonObjects.ServiceReference1.ActivateLicenseByComputerNameResponseBody Body;
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://tempuri.org/")]
+    public class ActivateLicenseByComputerNameResponseBody {
+        
+        [System.Runtime.Serialization.DataMemberAttribute(Order=0)]
+        public bool ActivateLicenseByComputerNameResult;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=1)]
+        public string activatedLicense;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(EmitDefaultValue=false, Order=2)]
+        public string lastError;
+    }
+}
+
+
+namespace BrimeRo.CommonObjects.ServiceReference1 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class ServiceSoapClient : System.ServiceModel.ClientBase<BrimeRo.CommonObjects.ServiceReference1.ServiceSoap>, BrimeRo.CommonObjects.ServiceReference1.ServiceSoap {
