@@ -5,7 +5,7 @@ namespace BrimeRo.CommonObjects
     /// <summary>
     /// ListView subclass so the protected DoubleBuffered property can be set.
     /// </summary>
-    public class DoubleBufferedListView : System.Windows.Forms.ListView
+    public class DoubleBufferedListView : ListView
     {
         /// <summary>
         /// Redraws go through an off-screen buffer to avoid flicker.
